@@ -13,12 +13,13 @@ namespace LANNOTRA
         {
             try
             {
-                frmRemote8K84 myForm = new frmRemote8K84(io, ifOffline);
-                if (myForm.ShowDialog() == DialogResult.OK)
+                using (frmRemote8K84 myForm = new frmRemote8K84(io, ifOffline))
                 {
-                    myForm.Text = io.module.ID + "====[" + io.module.Firmware + "]";
+                    if (myForm.ShowDialog() == DialogResult.OK)
+                    {
+                        myForm.Text = io.module.ID + "====[" + io.module.Firmware + "]";
+                    }
                 }
-                myForm.Dispose();
             }
             catch (Exception error)
             {
